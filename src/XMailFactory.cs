@@ -14,6 +14,7 @@ namespace OutlookToZip
             XMail item = new XMail();
             item.ID = mail.EntryID;
             item.Subject = mail.Subject;
+            item.Body = mail.Body;
 
             // With no sender entry the sending account's SMTP address is used, and failing that
             // the raw sender address string.
