@@ -66,12 +66,13 @@ namespace OutlookToZip
         }
 
         /// <summary>
-        /// Returns false as soon as the wait dialog is cancelled.
+        /// Returns false as soon as the wait dialog is cancelled, leaving the zip unfinished.
         /// </summary>
         private static bool Compress(string folder, string zipFile, string? password, FormWait form)
         {
-            using (ZipOutputStream zip = new ZipOutputStream(File.Create(zipFile)))
+            using (FileStream output = File.Create(zipFile))
             {
+                ZipOutputStream zip = new ZipOutputStream(output) { IsStreamOwner = false };
                 zip.Password = password;
                 byte[] buffer = new byte[81920];
                 foreach (string file in Directory.GetFiles(folder))
@@ -91,6 +92,7 @@ namespace OutlookToZip
                         }
                     }
                 }
+                zip.Close();
             }
             return true;
         }
