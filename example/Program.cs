@@ -19,6 +19,8 @@ namespace OutlookToZip.Example
             "  [--body TEXT] [--html] [--attach FILE]... [--defer \"yyyy-MM-dd HH:mm\"] [--outbox FOLDER] [--account ADDRESS]\n" +
             "ADDRESSES is a ';'-separated list of addresses or \"Name <address>\"; --html takes the body as HTML.";
 
+        private static readonly string[] ValueOptions = { "--to", "--cc", "--bcc", "--subject", "--body", "--attach", "--defer", "--outbox", "--account" };
+
         /// <summary>
         /// Creates the add-in as Outlook does, runs its startup and shows its ribbon.
         /// </summary>
@@ -40,7 +42,7 @@ namespace OutlookToZip.Example
             {
                 if (args[i] == "--html")
                     options[args[i]] = "";
-                else if (args[i].StartsWith("--") && i + 1 < args.Length && args[i] != "--help")
+                else if (Array.IndexOf(ValueOptions, args[i]) >= 0 && i + 1 < args.Length)
                 {
                     if (args[i] == "--attach")
                         attachments.Add(args[++i]);
