@@ -79,8 +79,8 @@ namespace OutlookToZip
         public int WaitSecond { get; set; }
 
         /// <summary>
-        /// This constructor neither sets the message label text nor hooks FormClosing, so closing
-        /// the window raises no Canceled event.
+        /// This constructor does not set the message label text; closing the window cancels as
+        /// the Cancel button does.
         /// </summary>
         public FormWaitWithTelop(string message)
         {
@@ -88,6 +88,7 @@ namespace OutlookToZip
             this.Text = Properties.Resources.FormSendPassword_Title;
             this.btnCancel.Text = Properties.Resources.FormSendPassword_Cancel_Button;
             this.TelopText = message;
+            this.FormClosing += new FormClosingEventHandler(FormWaitBase_FormClosing);
 
         }
 

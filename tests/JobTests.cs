@@ -65,12 +65,13 @@ namespace OutlookToZip.Tests
         });
 
         [Theory]
-        [InlineData("Yes", 1)]
-        [InlineData("No", 2)]
-        public void CancellingTheCountdownAsksForConfirmation(string answer, int delivered) => Host.Run(outlook =>
+        [InlineData("Cancel", "Yes", 1)]
+        [InlineData("Cancel", "No", 2)]
+        [InlineData(Dialogs.Close, "Yes", 1)]
+        public void CancellingTheCountdownAsksForConfirmation(string cancel, string answer, int delivered) => Host.Run(outlook =>
         {
             OutlookMail mail = NewMail(outlook, "Report", NewFile("a.txt", "first"));
-            using (var dialogs = new Dialogs("Zip with password", "Cancel", answer))
+            using (var dialogs = new Dialogs("Zip with password", cancel, answer))
             {
                 mail.SendByUser();
                 WaitFor(() => dialogs.Answered && !Application.OpenForms.OfType<FormWaitWithTelop>().Any());
