@@ -182,7 +182,7 @@ namespace OutlookToZip
 
             public static void Clear()
             {
-                for (int i = 0; i < SerializeQueue.Count; i++)
+                while (SerializeQueue.Count > 0)
                 {
                     SerializeQueue.Dequeue().Dispose();
                 }

@@ -142,6 +142,19 @@ namespace OutlookToZip.Tests
         });
 
         [Fact]
+        public void SerializeProcess_ClearDisposesEveryQueuedForm() => Host.Run(outlook =>
+        {
+            var forms = new[] { new FormWaitWithTelop("first"), new FormWaitWithTelop("second") };
+            foreach (var form in forms)
+                SendEventHandler.SerializeProcess.Enqueue(form);
+
+            SendEventHandler.SerializeProcess.Clear();
+
+            Assert.All(forms, form => Assert.True(form.IsDisposed));
+            Assert.Throws<InvalidOperationException>(() => SendEventHandler.SerializeProcess.Dequeue());
+        });
+
+        [Fact]
         public void CompressProvider_FailureShowsItsMessage() => Host.Run(outlook =>
         {
             using (var dialogs = new Dialogs("OK"))
