@@ -8,6 +8,9 @@ namespace OutlookToZip
     internal static class XMailFactory
     {
         private static string FileFormat = "CompressFile{0:0000}{1:00000}";
+        // One generator for every mail: a new Random is seeded from the clock, so two made
+        // within the same tick draw the same numbers.
+        private static Random random = new Random();
 
         public static XMail GetXMail(Microsoft.Office.Interop.Outlook.MailItem mail)
         {
@@ -80,9 +83,13 @@ namespace OutlookToZip
             
             item.Attachments = new List<XMail.XAttachment>();
             // The folder name is "CompressFile", the four-digit year and a random number padded to
-            // five digits, e.g. 2024 and 417 give CompressFile202400417; two calls can draw the
-            // same number and share a folder.
-            item.AttachmentsFolder = Path.Combine(AppFolder.GetSendFileCache(), String.Format(FileFormat, DateTime.Now.Year, new Random().Next(100000)));
+            // five digits, e.g. 2024 and 417 give CompressFile202400417; a number whose folder is
+            // already there is drawn again, so no two mails share a folder.
+            do
+            {
+                item.AttachmentsFolder = Path.Combine(AppFolder.GetSendFileCache(), String.Format(FileFormat, DateTime.Now.Year, random.Next(100000)));
+            }
+            while (Directory.Exists(item.AttachmentsFolder));
             if (!Directory.Exists(item.AttachmentsFolder))
                 Directory.CreateDirectory(item.AttachmentsFolder);
 

@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -69,6 +70,21 @@ namespace OutlookToZip.Tests
             Assert.Equal(new[] { "TO alice@example.com Alice", "CC carol@example.com carol@example.com", "BCC dave@example.com dave@example.com" },
                 xmail.Recipients.Select(r => r.RecipentType + " " + r.SmtpEMailAddress + " " + r.Name));
             Assert.Equal("Hello", xmail.Body);
+        });
+
+        [Fact]
+        public void XMailFactory_NeverReusesAnEarlierMailsFolder() => Host.Run(outlook =>
+        {
+            FieldInfo random = typeof(XMailFactory).GetField("random", BindingFlags.Static | BindingFlags.NonPublic);
+            random.SetValue(null, new Random(1));
+            string earlier = Path.Combine(AppFolder.GetSendFileCache(), $"CompressFile{DateTime.Now.Year:0000}{new Random(1).Next(100000):00000}");
+            Directory.CreateDirectory(earlier);
+            File.WriteAllText(Path.Combine(earlier, "earlier.txt"), "earlier");
+
+            XMail xmail = XMailFactory.GetXMail(ComWrapper.Wrap<MailItem>(NewMail(outlook, "Report", NewFile("a.txt", "first"))));
+
+            Assert.NotEqual(earlier, xmail.AttachmentsFolder);
+            Assert.Equal(new[] { "a.txt" }, Directory.GetFiles(xmail.AttachmentsFolder).Select(Path.GetFileName));
         });
 
         [Fact]
