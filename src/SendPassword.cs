@@ -43,10 +43,12 @@ namespace OutlookToZip
             {
                 Recipients? recipients = mail.Recipients;
                 string message = string.Empty;
-                foreach (Recipient recipient in mail.Recipients)
+                foreach (Recipient recipient in recipients)
                 {
                     message += recipient.Name + "     ";
+                    Marshal.ReleaseComObject(recipient);
                 }
+                Marshal.ReleaseComObject(recipients);
 
                 // The recipient names are only for the scrolling text on the waiting form.
                 FormWaitWithTelop form = new FormWaitWithTelop(message);

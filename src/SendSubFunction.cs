@@ -29,9 +29,11 @@ namespace OutlookToZip
             mailBcc = null;
 
             Recipients recipients = mail.Recipients;
-            foreach (Recipient recipient in mail.Recipients)
+            foreach (Recipient recipient in recipients)
             {
-                string smtpAddress = EMailAddressHelper.GetSMTPEMailAddress(recipient.AddressEntry);
+                AddressEntry addressEntry = recipient.AddressEntry;
+                string smtpAddress = EMailAddressHelper.GetSMTPEMailAddress(addressEntry);
+                Marshal.ReleaseComObject(addressEntry);
                 switch (recipient.Type)
                 {
                     case (int)OlMailRecipientType.olTo:

@@ -56,9 +56,10 @@ namespace OutlookToZip
 
             // Outlook collections are 1-based, so index i + 1 is read; each recipient and its
             // address entry is released even if reading fails.
-            for (int i = 0; i < mail.Recipients.Count; i++)
+            var recipients = mail.Recipients;
+            for (int i = 0; i < recipients.Count; i++)
             {
-                var recipient = mail.Recipients[i + 1];
+                var recipient = recipients[i + 1];
                 var addressEntry = recipient.AddressEntry;
                 try
                 {
@@ -80,6 +81,7 @@ namespace OutlookToZip
                     Marshal.ReleaseComObject(recipient);
                 }
             }
+            Marshal.ReleaseComObject(recipients);
             
             item.Attachments = new List<XMail.XAttachment>();
             // The folder name is "CompressFile", the four-digit year and a random number padded to
