@@ -27,7 +27,7 @@ namespace OutlookToZip
             passwordMail.To = mailTo;
             passwordMail.CC = mailCc;
             passwordMail.BCC = mailBcc;
-            passwordMail.Subject = "[Password] " + mailSubject;
+            passwordMail.Subject = SendProvieder.PasswordHeaderSign + mailSubject;
             passwordMail.Body = mailBody;
             SendSubFunction.AddAd(passwordMail);
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Runtime.InteropServices;
+using Microsoft.Office.Interop.Outlook;
 
 namespace OutlookToZip
 {
@@ -12,7 +13,7 @@ namespace OutlookToZip
         // within the same tick draw the same numbers.
         private static Random random = new Random();
 
-        public static XMail GetXMail(Microsoft.Office.Interop.Outlook.MailItem mail)
+        public static XMail GetXMail(MailItem mail)
         {
             XMail item = new XMail();
             item.ID = mail.EntryID;
@@ -65,12 +66,12 @@ namespace OutlookToZip
                 {
                     XMail.XRecipient xrecipient = new XMail.XRecipient();
                     xrecipient.Name = recipient.Name;
-                    // Types other than 1, 2 and 3 leave RecipentType at its default value.
+                    // Types other than To, CC and BCC leave RecipentType at its default value.
                     switch (recipient.Type)
                     {
-                        case 1: xrecipient.RecipentType = XMail.RecipientType.TO; break;
-                        case 2: xrecipient.RecipentType = XMail.RecipientType.CC; break;
-                        case 3: xrecipient.RecipentType = XMail.RecipientType.BCC; break;
+                        case (int)OlMailRecipientType.olTo: xrecipient.RecipentType = XMail.RecipientType.TO; break;
+                        case (int)OlMailRecipientType.olCC: xrecipient.RecipentType = XMail.RecipientType.CC; break;
+                        case (int)OlMailRecipientType.olBCC: xrecipient.RecipentType = XMail.RecipientType.BCC; break;
                     }
                     xrecipient.SmtpEMailAddress = EMailAddressHelper.GetSMTPEMailAddress(addressEntry);
                     item.Recipients.Add(xrecipient);
