@@ -64,9 +64,7 @@ namespace OutlookToZip
         {
             // Gives dialogs an owner window handle so they can be centred on and kept above the
             // active Outlook window.
-            object oActiveWin = OutlookToZip.Globals.ThisAddIn.Application.ActiveWindow();
-            OfficeWin32Window win32window = new OfficeWin32Window(oActiveWin);
-            return win32window;
+            return new OfficeWin32Window(Globals.ThisAddIn.Application.ActiveWindow());
         }
     }
 

@@ -30,13 +30,12 @@ namespace OutlookToZip
         {
             // (ex) ja-JP
             var cultureNames = System.Threading.Thread.CurrentThread.CurrentUICulture.Name.Split('-');
-            string text;
 
             for (int i = cultureNames.Length; i > 0; i--)
             {
                 // OutlookToZip.UI_{0}.xml
                 var cultureName = string.Join("-", cultureNames, 0, i);
-                text = GetResourceText(string.Format("OutlookToZip.UI_{0}.xml", cultureName));
+                var text = GetResourceText(string.Format("OutlookToZip.UI_{0}.xml", cultureName));
                 if (text != null)
                 {
                     return text;
@@ -44,8 +43,7 @@ namespace OutlookToZip
             }
 
             // default UI XML
-            text = GetResourceText("OutlookToZip.UI.xml");
-            return text;
+            return GetResourceText("OutlookToZip.UI.xml");
         }
 
         /// <summary>

@@ -61,7 +61,7 @@ namespace OutlookToZip
                     int max = form.WaitSecond * (1000 / timer.Interval);
 
                     form.UIProgressBar.Style = ProgressBarStyle.Blocks;
-                    form.UIProgressBar.Maximum = form.WaitSecond * (1000 / timer.Interval);
+                    form.UIProgressBar.Maximum = max;
                     int counter = 0;
                     timer.Interval = 100;
                     timer.Tick += delegate (object? sender2, EventArgs e2)

@@ -17,10 +17,8 @@ namespace OutlookToZip
                 int code = (int)cbxSendTiming.SelectedValue!;
                 if (code == -1 || code >= 100)
                 {
-                    DateTime time = dtpSendDate.Value;
-                    time = time.Date;
-                    long ticks = time.Ticks;
-                    time = new DateTime(1, 1, 1, dtpSendTime.Value.Hour, dtpSendTime.Value.Minute, dtpSendTime.Value.Second);
+                    long ticks = dtpSendDate.Value.Date.Ticks;
+                    DateTime time = new DateTime(1, 1, 1, dtpSendTime.Value.Hour, dtpSendTime.Value.Minute, dtpSendTime.Value.Second);
                     return ticks + time.Ticks;
                 }
                 else

@@ -110,9 +110,7 @@ namespace OutlookToZip
                         if (!IsInsideFolder(item.AttachmentsFolder, path))
                             continue;
                         attachment.SaveAsFile(path);
-                        // FilePath is rebuilt from the same folder and name, so it equals the path
-                        // saved to above.
-                        item.Attachments.Add(new XMail.XAttachment() { FileName = attachment.FileName, FilePath = Path.Combine(item.AttachmentsFolder, attachment.FileName), Size = attachment.Size });
+                        item.Attachments.Add(new XMail.XAttachment() { FileName = attachment.FileName, FilePath = path, Size = attachment.Size });
                     }
                     catch
                     {
