@@ -35,7 +35,7 @@ namespace OutlookToZip
             this.btnSendZip.Text = "XXXX";
             this.btnSendZip.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btnSendZip.UseVisualStyleBackColor = true;
-            this.btnSendZip.Click += new System.EventHandler(this.btnSend_Click);
+            this.btnSendZip.Click += new System.EventHandler(this.btnSendZip_Click);
             // 
             // toolTip
             // 
@@ -101,7 +101,7 @@ namespace OutlookToZip
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "XXXX";
-            this.Load += new System.EventHandler(this.FormSend_Load);
+            this.Load += new System.EventHandler(this.FormSendSelectCrypto_Load);
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
             this.ResumeLayout(false);
         }

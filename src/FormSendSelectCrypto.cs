@@ -21,7 +21,7 @@ namespace OutlookToZip
             btnSendNoZip.Text = Properties.Resources.FormSendSelectCrypto_SendNoZip_Button;
         }
 
-        private void FormSend_Load(object sender, EventArgs e)
+        private void FormSendSelectCrypto_Load(object sender, EventArgs e)
         {
             toolTip.ToolTipTitle = Properties.Resources.FormSendSelectCrypto_Description;
         }
@@ -43,7 +43,7 @@ namespace OutlookToZip
         /// Each button records its conversion choice and the send timing, then closes with OK so
         /// the caller reads these properties.
         /// </summary>
-        private void btnSend_Click(object sender, EventArgs e)
+        private void btnSendZip_Click(object sender, EventArgs e)
         {
             ConvertType = SendProvieder.ConvertType.Zip;
             SendTiming = userControlSendTime.SendTiming;

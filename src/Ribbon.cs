@@ -9,7 +9,7 @@ namespace OutlookToZip
 	public class Ribbon : Office.IRibbonExtensibility
 	{
 
-		#region IRibbonExtensibility members
+		#region Ribbon callbacks
 
 		public void Ribbon_Load(Office.IRibbonUI ribbonUI)
 		{

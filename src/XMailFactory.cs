@@ -36,16 +36,16 @@ namespace OutlookToZip
             }
             else
             {
-                var acount = mail.SendUsingAccount;
-                if (acount != null)
+                var account = mail.SendUsingAccount;
+                if (account != null)
                 {
                     try
                     {
-                        item.SenderSmtpEMailAddress = acount.SmtpAddress;
+                        item.SenderSmtpEMailAddress = account.SmtpAddress;
                     }
                     finally
                     {
-                        Marshal.ReleaseComObject(acount);
+                        Marshal.ReleaseComObject(account);
                     }
                 }
                 else
